@@ -91,7 +91,7 @@ namespace ImplementBreadBoard
             this.Text = "ブレッドボードレイアウト" + (CData.file_path == null ? "" : " - " + Path.GetFileName(CData.file_path));
 
             // 描くための準備開始----------------------------
-            float ratio = CData.ratio;
+            float ratio = (float)CData.ratio;
             float dBlank = 30;
             // X(列）,Y(行)
             float dWidth = 2.54f * ratio;
@@ -252,7 +252,7 @@ namespace ImplementBreadBoard
                 outWire = null;
             }
 
-            float ratio = CData.ratio;　// 倍率
+            float ratio = (float)CData.ratio;　// 倍率
             float one   = 2.54f;
             float dBlank = 30;
 
@@ -330,7 +330,7 @@ namespace ImplementBreadBoard
                 outRect = null;
             }
 
-            float ratio = CData.ratio;  // 倍率
+            float ratio = (float)CData.ratio;  // 倍率
 
 
             foreach (CRect rect in CData.rects.Where(n => n != outRect))
@@ -471,10 +471,10 @@ namespace ImplementBreadBoard
         {
             Graphics g = CData.g_board;
             Bitmap map = CData.mapBoard;
-            float ratio = CData.ratio;
-            float dHole = CData.dHole;
+            float ratio = (float)CData.ratio;
+            float dHole = (float)CData.dHole;
             float one = 2.54f;
-            float dLand = CData.dLand;
+            float dLand = (float)CData.dLand;
             float dBlank = 30;
 
             // 全面白
