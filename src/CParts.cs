@@ -541,7 +541,7 @@ namespace ImplementBreadBoard
                         }
                     case 180:
                         {
-                            bx = reverseH == true ? 0.4F : 1.4F - distance;
+                            bx = reverseH == true ? 1.4F : 1.4F - distance;
                             by = 0.4F;
                             width = distance - 1.1F;
                             height = 0.9F;
@@ -550,7 +550,7 @@ namespace ImplementBreadBoard
                     case 270:
                         {
                             bx = 0.4F;
-                            by = reverseV == true ? 0.4F : 1.4F - distance;
+                            by = reverseV == true ? 1.4F : 1.4F - distance;
                             width = 0.9F;
                             height = distance - 1.1F;
                             break;
