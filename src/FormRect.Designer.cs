@@ -87,17 +87,17 @@ namespace ImplementBreadBoard
             // 
             this.picRectColor.BackColor = System.Drawing.Color.Black;
             this.picRectColor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.picRectColor.Location = new System.Drawing.Point(120, 52);
+            this.picRectColor.Location = new System.Drawing.Point(120, 49);
             this.picRectColor.Name = "picRectColor";
-            this.picRectColor.Size = new System.Drawing.Size(35, 18);
+            this.picRectColor.Size = new System.Drawing.Size(44, 23);
             this.picRectColor.TabIndex = 7;
             this.picRectColor.TabStop = false;
             // 
             // btnRectColor
             // 
-            this.btnRectColor.Location = new System.Drawing.Point(168, 52);
+            this.btnRectColor.Location = new System.Drawing.Point(176, 49);
             this.btnRectColor.Name = "btnRectColor";
-            this.btnRectColor.Size = new System.Drawing.Size(32, 18);
+            this.btnRectColor.Size = new System.Drawing.Size(37, 23);
             this.btnRectColor.TabIndex = 3;
             this.btnRectColor.Text = "...";
             this.btnRectColor.UseVisualStyleBackColor = true;
@@ -117,17 +117,17 @@ namespace ImplementBreadBoard
             // 
             this.picFillColor.BackColor = System.Drawing.Color.Black;
             this.picFillColor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.picFillColor.Location = new System.Drawing.Point(120, 84);
+            this.picFillColor.Location = new System.Drawing.Point(120, 81);
             this.picFillColor.Name = "picFillColor";
-            this.picFillColor.Size = new System.Drawing.Size(35, 18);
+            this.picFillColor.Size = new System.Drawing.Size(44, 23);
             this.picFillColor.TabIndex = 8;
             this.picFillColor.TabStop = false;
             // 
             // btnFillColor
             // 
-            this.btnFillColor.Location = new System.Drawing.Point(168, 84);
+            this.btnFillColor.Location = new System.Drawing.Point(176, 81);
             this.btnFillColor.Name = "btnFillColor";
-            this.btnFillColor.Size = new System.Drawing.Size(32, 18);
+            this.btnFillColor.Size = new System.Drawing.Size(37, 23);
             this.btnFillColor.TabIndex = 5;
             this.btnFillColor.Text = "...";
             this.btnFillColor.UseVisualStyleBackColor = true;
@@ -147,7 +147,7 @@ namespace ImplementBreadBoard
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(242, 168);
+            this.ClientSize = new System.Drawing.Size(252, 168);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.btnFillColor);
             this.Controls.Add(this.picFillColor);

@@ -82,17 +82,17 @@ namespace ImplementBreadBoard
             // 
             this.picWireColor.BackColor = System.Drawing.Color.Blue;
             this.picWireColor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.picWireColor.Location = new System.Drawing.Point(80, 53);
+            this.picWireColor.Location = new System.Drawing.Point(80, 50);
             this.picWireColor.Name = "picWireColor";
-            this.picWireColor.Size = new System.Drawing.Size(35, 18);
+            this.picWireColor.Size = new System.Drawing.Size(44, 23);
             this.picWireColor.TabIndex = 5;
             this.picWireColor.TabStop = false;
             // 
             // btnWireColor
             // 
-            this.btnWireColor.Location = new System.Drawing.Point(128, 53);
+            this.btnWireColor.Location = new System.Drawing.Point(136, 50);
             this.btnWireColor.Name = "btnWireColor";
-            this.btnWireColor.Size = new System.Drawing.Size(32, 18);
+            this.btnWireColor.Size = new System.Drawing.Size(37, 23);
             this.btnWireColor.TabIndex = 3;
             this.btnWireColor.Text = "...";
             this.btnWireColor.UseVisualStyleBackColor = true;
