@@ -75,6 +75,7 @@ namespace ImplementBreadBoard.Tests
             string parts = Describe(CData.parts);
             CCommon.save(path);
 
+            Close();
             Reset();
             CCommon.open(path);
             foreach (string name in new[] { "ratio", "x_num", "y_num", "dHole", "dLand", "clrBoard", "clrHole", "strFont", "strColor", "txt", "wireWidth", "wireColor",
@@ -224,9 +225,9 @@ namespace ImplementBreadBoard.Tests
             Place("穴のみ", Hole(8, 8));
             Mode("rdbMove");
             Click(Hole(2, 2));
-            Call(main, "picBoard_MouseMove", Get<PictureBox>(main, "picBoard"), Hole(6, 4));
+            Move(Hole(6, 4));
             Click(Hole(6, 4));
-            Call(main, "picBoard_MouseMove", Get<PictureBox>(main, "picBoard"), Hole(9, 9));
+            Move(Hole(9, 9));
             Assert.AreEqual(new[] { 6, 4, 8, 8 }, new[] { CData.parts[0].x, CData.parts[0].y, CData.parts[1].x, CData.parts[1].y });
             Assert.IsNull(CData.selParts);
         }
@@ -294,7 +295,7 @@ namespace ImplementBreadBoard.Tests
             Assert.AreEqual(new[] { "1", "SIP部品", "1", "2", "180", "V", "列数：4" }, Row("lsvParts", 0));
             Assert.AreEqual(new[] { "1", "7", "8", font.Name, font.Size.ToString(), font.Style.ToString(), "#123456", CData.txt }, Row("lsvStringParts", 0));
             Assert.AreEqual(new[] { "1", "3", "4", "5", "6", "6", "#0000FF" }, Row("lsvWire", 0));
-            Call(main, "picBoard_MouseMove", Get<PictureBox>(main, "picBoard"), Hole(1, 1));
+            Move(Hole(1, 1));
             Assert.AreEqual(new[] { "2", "7", "8", "-", "-", "6", "#0000FF" }, Row("lsvWire", 1));
         }
 

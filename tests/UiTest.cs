@@ -73,9 +73,15 @@ namespace ImplementBreadBoard.Tests
             Click(at);
         }
 
-        internal void Click(MouseEventArgs at)
+        internal void Move(MouseEventArgs at)
         {
             Call(main, "picBoard_MouseMove", Get<PictureBox>(main, "picBoard"), at);
+        }
+
+        /// <summary>A click comes after the mouse has moved to its spot.</summary>
+        internal void Click(MouseEventArgs at)
+        {
+            Move(at);
             Call(main, "pictureBox_MouseClick", Get<PictureBox>(main, "picBoard"), at);
         }
 
