@@ -98,8 +98,14 @@ namespace ImplementBreadBoard
             // The bitmap is rebuilt on every redraw. Its size is one 2.54 × ratio pitch per hole
             // plus a 30-pixel margin on each side. For example, with ratio 10 and x_num 30 the
             // width is 30 × 25.4 + 60 = 822 pixels.
+            // The previous bitmap and its Graphics are released once the new bitmap exists.
+            Bitmap oldMap = CData.mapBoard;
             CData.mapBoard = new Bitmap((int)(CData.x_num * dWidth + dBlank * 2), (int)(CData.y_num * dWidth + dBlank * 2 ));
-
+            if (CData.g_board != null)
+            {
+                CData.g_board.Dispose();
+            }
+            oldMap.Dispose();
 
             // Graphicsオブジェクトを作成する
             CData.g_board = Graphics.FromImage(CData.mapBoard);
@@ -882,8 +888,8 @@ namespace ImplementBreadBoard
             int y = CCommon.get_location_num(e.Y);
 
             // String placement is the exception to the grid check, because strings may be placed
-            // anywhere on the bitmap, including the margin.
-            if (0 <= x && x < CData.x_num && 0 <= y && y < CData.y_num || cmbPartsType.Text == "文字列")
+            // anywhere on the bitmap, including the margin. The board hole modes still need the grid.
+            if (0 <= x && x < CData.x_num && 0 <= y && y < CData.y_num || rdbPlace.Checked && cmbPartsType.Text == "文字列")
             {
                 // 配置
                 if (rdbPlace.Checked)

@@ -227,9 +227,12 @@ namespace ImplementBreadBoard.Tests
             Click(Hole(2, 2));
             Move(Hole(6, 4));
             Click(Hole(6, 4));
+            Bitmap shown = CData.mapBoard;
             Move(Hole(9, 9));
             Assert.AreEqual(new[] { 6, 4, 8, 8 }, new[] { CData.parts[0].x, CData.parts[0].y, CData.parts[1].x, CData.parts[1].y });
             Assert.IsNull(CData.selParts);
+            // Each redraw releases the bitmap it replaces.
+            Assert.Throws<ArgumentException>(() => shown.GetPixel(0, 0));
         }
 
         [Test]
@@ -272,6 +275,10 @@ namespace ImplementBreadBoard.Tests
             Assert.AreEqual(Enumerable.Range(0, CData.y_num).Select(y => "2," + y), Off());
             Mode("rdbBoardColOn");
             Click(Hole(2, 9));
+            Assert.IsEmpty(Off());
+            // Only placing a string may click outside the holes.
+            Get<ComboBox>(main, "cmbPartsType").Text = "文字列";
+            Click(Pixel(5, 5));
             Assert.IsEmpty(Off());
         }
 
