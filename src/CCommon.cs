@@ -69,35 +69,36 @@ namespace ImplementBreadBoard
         /// </summary>
         public static void save(string filename)
         {
-            // FileMode.Create truncates an existing file. If a Serialize call throws, the stream
-            // is never closed.
-            FileStream fs = new FileStream(filename, FileMode.Create, FileAccess.Write);
-            BinaryFormatter f = new BinaryFormatter();
-            f.Serialize(fs, CData.ratio);
-            f.Serialize(fs, CData.x_num);
-            f.Serialize(fs, CData.y_num);
-            f.Serialize(fs, CData.dHole);
-            f.Serialize(fs, CData.dLand);
-            f.Serialize(fs, CData.clrBoard);
-            f.Serialize(fs, CData.clrHole);
-            f.Serialize(fs, CData.strFont);
-            f.Serialize(fs, CData.strColor);
-            f.Serialize(fs, CData.txt);
-            f.Serialize(fs, CData.wireWidth);
-            f.Serialize(fs, CData.wireColor);
-            f.Serialize(fs, CData.clrBodyParts);
-            f.Serialize(fs, CData.clrLandParts);
-            f.Serialize(fs, CData.parts);
-            f.Serialize(fs, CData.strParts);
-            f.Serialize(fs, CData.wires);
-            f.Serialize(fs, CData.rects);
-            f.Serialize(fs, CData.bHoleList);
-            f.Serialize(fs, CData.rectWidth);
-            f.Serialize(fs, CData.rectColor);
-            f.Serialize(fs, CData.enRectOutline);
-            f.Serialize(fs, CData.enRectFill);
-            f.Serialize(fs, CData.fillColor);
-            fs.Close();
+            // FileMode.Create truncates an existing file. The stream is closed even if a Serialize
+            // call throws.
+            using (FileStream fs = new FileStream(filename, FileMode.Create, FileAccess.Write))
+            {
+                BinaryFormatter f = new BinaryFormatter();
+                f.Serialize(fs, CData.ratio);
+                f.Serialize(fs, CData.x_num);
+                f.Serialize(fs, CData.y_num);
+                f.Serialize(fs, CData.dHole);
+                f.Serialize(fs, CData.dLand);
+                f.Serialize(fs, CData.clrBoard);
+                f.Serialize(fs, CData.clrHole);
+                f.Serialize(fs, CData.strFont);
+                f.Serialize(fs, CData.strColor);
+                f.Serialize(fs, CData.txt);
+                f.Serialize(fs, CData.wireWidth);
+                f.Serialize(fs, CData.wireColor);
+                f.Serialize(fs, CData.clrBodyParts);
+                f.Serialize(fs, CData.clrLandParts);
+                f.Serialize(fs, CData.parts);
+                f.Serialize(fs, CData.strParts);
+                f.Serialize(fs, CData.wires);
+                f.Serialize(fs, CData.rects);
+                f.Serialize(fs, CData.bHoleList);
+                f.Serialize(fs, CData.rectWidth);
+                f.Serialize(fs, CData.rectColor);
+                f.Serialize(fs, CData.enRectOutline);
+                f.Serialize(fs, CData.enRectFill);
+                f.Serialize(fs, CData.fillColor);
+            }
         }
 
         /// <summary>
@@ -107,35 +108,36 @@ namespace ImplementBreadBoard
         /// </summary>
         public static void open(string filename)
         {
-            FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read);
-            BinaryFormatter f = new BinaryFormatter();
-            // The binder restricts which types the stream may create. See CSafeBinder.
-            f.Binder = new CSafeBinder();
-            CData.ratio = (decimal)f.Deserialize(fs);
-            CData.x_num = (int)f.Deserialize(fs);
-            CData.y_num = (int)f.Deserialize(fs);
-            CData.dHole = (decimal)f.Deserialize(fs);
-            CData.dLand = (decimal)f.Deserialize(fs);
-            CData.clrBoard = (Color)f.Deserialize(fs);
-            CData.clrHole = (Color)f.Deserialize(fs);
-            CData.strFont = (Font)f.Deserialize(fs);
-            CData.strColor = (Color)f.Deserialize(fs);
-            CData.txt = (string)f.Deserialize(fs);
-            CData.wireWidth = (int)f.Deserialize(fs);
-            CData.wireColor = (Color)f.Deserialize(fs);
-            CData.clrBodyParts = (Color)f.Deserialize(fs);
-            CData.clrLandParts = (Color)f.Deserialize(fs);
-            CData.parts = (System.Collections.Generic.List<CEachParts>)f.Deserialize(fs);
-            CData.strParts = (System.Collections.Generic.List<CString>)f.Deserialize(fs);
-            CData.wires = (System.Collections.Generic.List<CWire>)f.Deserialize(fs);
-            CData.rects = (System.Collections.Generic.List<CRect>)f.Deserialize(fs);
-            CData.bHoleList = (bool[,])f.Deserialize(fs);
-            CData.rectWidth = (int)f.Deserialize(fs);
-            CData.rectColor = (Color)f.Deserialize(fs);
-            CData.enRectOutline = (bool)f.Deserialize(fs);
-            CData.enRectFill = (bool)f.Deserialize(fs);
-            CData.fillColor = (Color)f.Deserialize(fs);
-            fs.Close();
+            using (FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read))
+            {
+                BinaryFormatter f = new BinaryFormatter();
+                // The binder restricts which types the stream may create. See CSafeBinder.
+                f.Binder = new CSafeBinder();
+                CData.ratio = (decimal)f.Deserialize(fs);
+                CData.x_num = (int)f.Deserialize(fs);
+                CData.y_num = (int)f.Deserialize(fs);
+                CData.dHole = (decimal)f.Deserialize(fs);
+                CData.dLand = (decimal)f.Deserialize(fs);
+                CData.clrBoard = (Color)f.Deserialize(fs);
+                CData.clrHole = (Color)f.Deserialize(fs);
+                CData.strFont = (Font)f.Deserialize(fs);
+                CData.strColor = (Color)f.Deserialize(fs);
+                CData.txt = (string)f.Deserialize(fs);
+                CData.wireWidth = (int)f.Deserialize(fs);
+                CData.wireColor = (Color)f.Deserialize(fs);
+                CData.clrBodyParts = (Color)f.Deserialize(fs);
+                CData.clrLandParts = (Color)f.Deserialize(fs);
+                CData.parts = (System.Collections.Generic.List<CEachParts>)f.Deserialize(fs);
+                CData.strParts = (System.Collections.Generic.List<CString>)f.Deserialize(fs);
+                CData.wires = (System.Collections.Generic.List<CWire>)f.Deserialize(fs);
+                CData.rects = (System.Collections.Generic.List<CRect>)f.Deserialize(fs);
+                CData.bHoleList = (bool[,])f.Deserialize(fs);
+                CData.rectWidth = (int)f.Deserialize(fs);
+                CData.rectColor = (Color)f.Deserialize(fs);
+                CData.enRectOutline = (bool)f.Deserialize(fs);
+                CData.enRectFill = (bool)f.Deserialize(fs);
+                CData.fillColor = (Color)f.Deserialize(fs);
+            }
             // brBoard and brHole are built from the colours when they are created, so they must be
             // rebuilt here after the colours are loaded.
             CData.brBoard = new SolidBrush(CData.clrBoard);
