@@ -52,7 +52,7 @@ namespace ImplementBreadBoard
             float fLandSize = (float)CData.dLand;
             float fAround = CData.fAround;
             int lx = x;
-            // A new brush is created on every draw call.
+            // A new brush is created on every draw call and released at its end.
             Brush buf = new SolidBrush(clrPartsLand);
 
 
@@ -77,6 +77,7 @@ namespace ImplementBreadBoard
                     fLandSize * fRatio);
 
             }
+            buf.Dispose();
         }
 
     }
@@ -162,6 +163,7 @@ namespace ImplementBreadBoard
                 (width - 0.2F) * fInterval * fRatio,
                 (height - 0.2F) * fInterval* fRatio);
 
+            buf.Dispose();
         }
     }
 
@@ -294,6 +296,8 @@ namespace ImplementBreadBoard
                 }
 
             }
+            bufB.Dispose();
+            bufL.Dispose();
         }
 
     }
@@ -434,6 +438,8 @@ namespace ImplementBreadBoard
                 }
 
             }
+            bufB.Dispose();
+            bufL.Dispose();
         }
 
 
@@ -620,6 +626,8 @@ namespace ImplementBreadBoard
                     }
                 }
             }
+            bufB.Dispose();
+            bufL.Dispose();
         }
     }
     /// <summary>
@@ -801,6 +809,8 @@ namespace ImplementBreadBoard
                 }
             }
 
+            bufB.Dispose();
+            bufL.Dispose();
         }
     }
 
@@ -924,6 +934,8 @@ namespace ImplementBreadBoard
                         fLandSize * fRatio);
                 }
             }
+            bufB.Dispose();
+            bufL.Dispose();
         }
 
     }

@@ -30,9 +30,11 @@ namespace ImplementBreadBoard
             CData.dLand      = nudLandDiameterSolder.Value;
             CData.clrBoard   = picBoardColor.BackColor;
             // The brush holds its own Color value, so it must be rebuilt whenever the colour
-            // changes.
+            // changes. The brush it replaces is released.
+            CData.brBoard.Dispose();
             CData.brBoard    = new SolidBrush(CData.clrBoard);
             CData.clrHole    = picHoleColor.BackColor;
+            CData.brHole.Dispose();
             CData.brHole     = new SolidBrush(CData.clrHole);
             // Alpha comes from the box and RGB from the swatch, e.g. 127 with Gray gives
             // ARGB(127,128,128,128).

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -23,7 +24,8 @@ namespace ImplementBreadBoard.Tests
         [SetUp]
         public void Reset()
         {
-            foreach (var d in defaults) d.Key.SetValue(null, d.Value);
+            // Brushes are made anew, as the settings dialog releases the ones it replaces.
+            foreach (var d in defaults) d.Key.SetValue(null, d.Value is SolidBrush ? new SolidBrush(((SolidBrush)d.Value).Color) : d.Value);
             CCommon.initSetting();
             main = new FormMain();
         }
