@@ -23,7 +23,7 @@ namespace ImplementBreadBoard
         {
             // The cast to int truncates toward zero, so results between -1 and 0 near the margin
             // also give hole 0.
-            return (int)((((float)val - 30f) / (float)CData.ratio + (float)CData.dLand / 2f) / 2.54f - 0.5f);
+            return (int)(((val - CData.fAround) / (float)CData.ratio + (float)CData.dLand / 2f) / CData.fInterval - 0.5f);
         }
 
         /// <summary>

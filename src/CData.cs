@@ -13,8 +13,7 @@ namespace ImplementBreadBoard
     class CData
     {
         /// <summary>
-        /// Margin in pixels added before the first hole on both axes. get_location_num repeats this
-        /// 30 as a literal, so both must change together.
+        /// Margin in pixels added before the first hole on both axes.
         /// </summary>
         public const float fAround = 30f;
         public const float fInterval = 2.54f;

@@ -29,7 +29,7 @@ namespace ImplementBreadBoard
             if (CData.file_path != null)
             {
                 CCommon.open(CData.file_path);
-                this.Text = "ブレッドボードレイアウト - " + Path.GetFileName(CData.file_path);
+                this.Text = CData.form_title + " - " + Path.GetFileName(CData.file_path);
 
                 // 上書き保存 
                 上書き保存SToolStripMenuItem.Enabled = true;
@@ -41,7 +41,7 @@ namespace ImplementBreadBoard
 
                 // 上書き保存 
                 上書き保存SToolStripMenuItem.Enabled = false;
-                this.Text = "ブレッドボードレイアウト";
+                this.Text = CData.form_title;
             }
 
 
@@ -88,13 +88,13 @@ namespace ImplementBreadBoard
         public void drawAll(object sender=null, MouseEventArgs e=null)
         {
             // The title is rebuilt on every redraw, so it follows file_path after open and save.
-            this.Text = "ブレッドボードレイアウト" + (CData.file_path == null ? "" : " - " + Path.GetFileName(CData.file_path));
+            this.Text = CData.form_title + (CData.file_path == null ? "" : " - " + Path.GetFileName(CData.file_path));
 
             // 描くための準備開始----------------------------
             float ratio = (float)CData.ratio;
-            float dBlank = 30;
+            float dBlank = CData.fAround;
             // X(列）,Y(行)
-            float dWidth = 2.54f * ratio;
+            float dWidth = CData.fInterval * ratio;
             // The bitmap is rebuilt on every redraw. Its size is one 2.54 × ratio pitch per hole
             // plus a 30-pixel margin on each side. For example, with ratio 10 and x_num 30 the
             // width is 30 × 25.4 + 60 = 822 pixels.
@@ -259,8 +259,8 @@ namespace ImplementBreadBoard
             }
 
             float ratio = (float)CData.ratio;　// 倍率
-            float one   = 2.54f;
-            float dBlank = 30;
+            float one   = CData.fInterval;
+            float dBlank = CData.fAround;
 
 
             foreach (CWire wire in CData.wires.Where(n=>n != outWire))
@@ -479,16 +479,16 @@ namespace ImplementBreadBoard
             Bitmap map = CData.mapBoard;
             float ratio = (float)CData.ratio;
             float dHole = (float)CData.dHole;
-            float one = 2.54f;
+            float one = CData.fInterval;
             float dLand = (float)CData.dLand;
-            float dBlank = 30;
+            float dBlank = CData.fAround;
 
             // 全面白
             g.FillRectangle(CData.brWhite, 0, 0, map.Width, map.Height);
 
             // ボード領域
-            g.FillRectangle(CData.brBoard, dBlank, dBlank, CData.x_num * 2.54f * ratio, CData.y_num * 2.54f * ratio);
-            g.DrawRectangle(CData.pen1, dBlank, dBlank, CData.x_num * 2.54f * ratio, CData.y_num * 2.54f * ratio);
+            g.FillRectangle(CData.brBoard, dBlank, dBlank, CData.x_num * CData.fInterval * ratio, CData.y_num * CData.fInterval * ratio);
+            g.DrawRectangle(CData.pen1, dBlank, dBlank, CData.x_num * CData.fInterval * ratio, CData.y_num * CData.fInterval * ratio);
 
             // 穴
             for (int y = 0; y < CData.y_num; y++)
@@ -1099,7 +1099,7 @@ namespace ImplementBreadBoard
                 CData.file_path = saveFileDialog.FileName;
 
                 // タイトル
-                this.Text = "ブレッドボードレイアウト - " + Path.GetFileName(CData.file_path);
+                this.Text = CData.form_title + " - " + Path.GetFileName(CData.file_path);
 
                 // 上書き保存 
                 上書き保存SToolStripMenuItem.Enabled = true;
