@@ -51,7 +51,6 @@ namespace ImplementBreadBoard
             float fInterval = CData.fInterval;
             float fLandSize = (float)CData.dLand;
             float fAround = CData.fAround;
-            int lx = x;
             // A new brush is created on every draw call and released at its end.
             Brush buf = new SolidBrush(clrPartsLand);
 
@@ -62,7 +61,7 @@ namespace ImplementBreadBoard
             {
 
                 g.FillRectangle(bSel == false ? buf : CData.brRed,
-                    ((lx + 0.5F) * fInterval - fLandSize / 2F) * fRatio + fAround,
+                    ((x + 0.5F) * fInterval - fLandSize / 2F) * fRatio + fAround,
                     ((y + 0.5F) * fInterval - fLandSize / 2F) * fRatio + fAround,
                     fLandSize * fRatio,
                     fLandSize * fRatio);
@@ -71,7 +70,7 @@ namespace ImplementBreadBoard
             else
             {
                 g.FillEllipse(bSel == false ? buf : CData.brRed,
-                    ((lx + 0.5F) * fInterval - fLandSize / 2F) * fRatio + fAround,
+                    ((x + 0.5F) * fInterval - fLandSize / 2F) * fRatio + fAround,
                     ((y + 0.5F) * fInterval - fLandSize / 2F) * fRatio + fAround,
                     fLandSize * fRatio,
                     fLandSize * fRatio);
@@ -109,8 +108,6 @@ namespace ImplementBreadBoard
             float fInterval = CData.fInterval;
             float fAround = CData.fAround;
             float kx, ky;
-            bool reverseH = this.reverseH;
-            int lx = x;
             Brush buf = new SolidBrush(clrPartsBody);
             float width, height;
 
@@ -158,7 +155,7 @@ namespace ImplementBreadBoard
             // The block is inset 0.1 pitch on every side, which is why 0.2 is taken off the width
             // and height, so neighbouring blocks show a gap.
             g.FillRectangle(bSel == false ? buf : CData.brRedClear,
-                (lx + kx + 0.1F) * fInterval * fRatio + fAround,
+                (x + kx + 0.1F) * fInterval * fRatio + fAround,
                 (y + ky + 0.1F) * fInterval * fRatio + fAround,
                 (width - 0.2F) * fInterval * fRatio,
                 (height - 0.2F) * fInterval* fRatio);
@@ -193,8 +190,6 @@ namespace ImplementBreadBoard
             float fAround = CData.fAround;
             float [] lx = new float[2];
             float [] ly = new float[2];
-            bool reverseH = this.reverseH;
-            int x = this.x;
             Brush bufB = new SolidBrush(clrPartsBody);
             Brush bufL = new SolidBrush(clrPartsLand);
             float width, height,bx,by ;
@@ -329,8 +324,6 @@ namespace ImplementBreadBoard
             float fAround = CData.fAround;
             float[,] lx = new float[2, 2];
             float[,] ly = new float[2, 2];
-            bool reverseH = this.reverseH;
-            int x = this.x;
             Brush bufB = new SolidBrush(clrPartsBody);
             Brush bufL = new SolidBrush(clrPartsLand);
             float width, height;
@@ -474,8 +467,6 @@ namespace ImplementBreadBoard
             float fAround = CData.fAround;
             float[,] lx = new float[2,2];
             float[,] ly = new float[2,2];
-            bool reverseH = this.reverseH;
-            int x = this.x;
             Brush bufB = new SolidBrush(clrPartsBody);
             Brush bufL = new SolidBrush(clrPartsLand);
             float width, height,bx,by;
@@ -664,8 +655,6 @@ namespace ImplementBreadBoard
             float fAround = CData.fAround;
             float[,] lx = new float[2,2];
             float[,] ly = new float[2, 2];
-            bool reverseH = this.reverseH;
-            int x = this.x;
             Brush bufB = new SolidBrush(clrPartsBody);
             Brush bufL = new SolidBrush(clrPartsLand);
             float width, height, bx, by;
@@ -842,8 +831,6 @@ namespace ImplementBreadBoard
             float fAround = CData.fAround;
             float[,] lx = new float[2, 2];
             float[,] ly = new float[2, 2];
-            bool reverseH = this.reverseH;
-            int x = this.x;
             Brush bufB = new SolidBrush(clrPartsBody);
             Brush bufL = new SolidBrush(clrPartsLand);
 

@@ -480,7 +480,6 @@ namespace ImplementBreadBoard
             float ratio = (float)CData.ratio;
             float dHole = (float)CData.dHole;
             float one = CData.fInterval;
-            float dLand = (float)CData.dLand;
             float dBlank = CData.fAround;
 
             // 全面白
@@ -511,9 +510,7 @@ namespace ImplementBreadBoard
                 int y = CCommon.get_location_num(e.Y);
                 if (rdbBoardSingleOn.Checked || rdbBoardSingleOff.Checked)
                 {
-                    int _y = y;
-
-                    g.FillEllipse(CData.brRed, ((x + 0.5f) * one - dHole / 2) * ratio + dBlank, ((_y + 0.5f) * one - dHole / 2) * ratio + dBlank, dHole * ratio, dHole * ratio);
+                    g.FillEllipse(CData.brRed, ((x + 0.5f) * one - dHole / 2) * ratio + dBlank, ((y + 0.5f) * one - dHole / 2) * ratio + dBlank, dHole * ratio, dHole * ratio);
                 }else if (rdbBoardRowOn.Checked || rdbBoardRowOff.Checked)
                 {
                     for (int _x = 0; _x < CData.x_num; _x++)

@@ -11,10 +11,10 @@ namespace ImplementBreadBoard
             InitializeComponent();
             // Each Value assignment throws if the stored number is outside its box's range: 0..10
             // for diameters, 0..255 for alpha.
-            nudHoleDiameter.Value     = (decimal)CData.dHole;
-            nudLandDiameterSolder.Value       = (decimal)CData.dLand;
-            nudBodyParts.Value = (decimal)CData.clrBodyParts.A;
-            nudLandParts.Value = (decimal)CData.clrLandParts.A;
+            nudHoleDiameter.Value     = CData.dHole;
+            nudLandDiameterSolder.Value       = CData.dLand;
+            nudBodyParts.Value = CData.clrBodyParts.A;
+            nudLandParts.Value = CData.clrLandParts.A;
             picBoardColor.BackColor   = CData.clrBoard;
             picHoleColor.BackColor    = CData.clrHole;
             picColorBodyParts.BackColor = CData.clrBodyParts;
