@@ -1257,7 +1257,7 @@ namespace ImplementBreadBoard
         private void setBtnDetailSettingEnable()
         {
             // 穴オンリーなら、ダイアログを開かない
-            btnDetailSetting.Enabled = cmbPartsType.Text == "穴のみ" ? false : true;
+            btnDetailSetting.Enabled = cmbPartsType.Text != "穴のみ";
         }
 
         /*
